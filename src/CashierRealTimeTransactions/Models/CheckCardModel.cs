@@ -1,0 +1,7 @@
+namespace Telmevan.QuareDex.Models
+{
+    public class CheckCardModel
+    {
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telmevan.Contacts.Models
+{
+    public class SaleAndRefundModel
+    {
+        public int TransCount { get; set; }
+    }
+}
