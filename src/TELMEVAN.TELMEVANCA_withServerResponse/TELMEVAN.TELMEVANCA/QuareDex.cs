@@ -48,4 +48,15 @@ namespace Telmevan.QuareDex
         {
         }
     }
+
+    public class MemberException : Exception
+    {
+        public MemberException(String message) : base(message)
+        {
+        }
+
+        public MemberException(String message, Exception inner) : base(message, inner)
+        {
+        }
+    }
 }
