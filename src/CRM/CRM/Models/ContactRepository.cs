@@ -208,7 +208,7 @@ namespace Telmevan.QuareDex.Models
             try
             {
                 BeginTransaction();
-                var contacToDel = this.GetContact(id);
+                var contacToDel = Context.Contacts.Single(c => c.ID == id);
                 Context.Contacts.DeleteObject(contacToDel);
                 Context.SaveChanges();
                 CommitTransaction();
