@@ -94,7 +94,10 @@ class Session
                 }
             }
         }
-        catch (IOException) { }
+        catch (Exception e) when (e is IOException || e is SqliteException)
+        {
+            Console.WriteLine("Connection closed: " + e.Message);
+        }
         finally
         {
             _db?.Dispose();
@@ -112,7 +115,9 @@ class Session
             if (header == null) return (0, null);
             type = header[0];
             int length = (header[2] << 8) | header[3];
-            body.Write(ReadExactly(length - 8));
+            byte[] packet = ReadExactly(length - 8);
+            if (packet == null) return (0, null);
+            body.Write(packet);
             if ((header[1] & 0x01) != 0) return (type, body.ToArray());
         }
     }

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using Telmevan.QuareDex.Models;
 using Xunit;
@@ -41,6 +43,9 @@ namespace CashierRealTimeTransactions.Tests
                 Assert.Equal(180000m, booking.g2_booking_payments.BPM_AMT_PAID);
                 Assert.Same(booking, booking.g2_tickets.First().g2_ticket_bookings);
             }
+            // the server's error on a second booking with the same id reaches the caller
+            var error = Assert.Throws<UpdateException>(() => AddBooking("B0001"));
+            Assert.IsType<SqlException>(error.InnerException);
         }
 
         [Fact]
