@@ -75,7 +75,7 @@ static class TSql
         for (int i = 0; i < t.Count; i++)
         {
             Token k = t[i];
-            if ((k.Is("dbo") || k.Is("sys")) && i + 1 < t.Count && t[i + 1].Text == ".") { i++; continue; }
+            if (k.Is("dbo") && i + 1 < t.Count && t[i + 1].Text == ".") { i++; continue; }
             if (k.Is("@@ROWCOUNT")) { o.Add(W("changes()")); continue; }
             if (k.Is("scope_identity")) { o.Add(W("last_insert_rowid")); continue; }
             if (k.Is("GO")) { o.Add(new Token(Kind.Sym, ";")); continue; }
