@@ -48,7 +48,7 @@ static class Program
         }
     }
 
-    static void Run(SqliteConnection db, string sql)
+    public static void Run(SqliteConnection db, string sql)
     {
         using var command = db.CreateCommand();
         command.CommandText = sql;
@@ -60,7 +60,7 @@ static class Program
 class Session
 {
     const byte Reply = 0x04;
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
     readonly TcpClient _client;
     readonly NetworkStream _stream;
@@ -185,23 +185,16 @@ class Session
         byte[] id = BitConverter.GetBytes(_transactionId);
         if (type == 5)
         {
-            Run("BEGIN");
+            Program.Run(_db, "BEGIN");
             id = BitConverter.GetBytes(++_transactionId);
             t.Byte(0xE3).UShort(11).Byte(8).Byte(8).Bytes(id).Byte(0);
         }
         else if (type == 7 || type == 8)
         {
-            if (raw.sqlite3_get_autocommit(_db.Handle) == 0) Run(type == 7 ? "COMMIT" : "ROLLBACK");
+            if (raw.sqlite3_get_autocommit(_db.Handle) == 0) Program.Run(_db, type == 7 ? "COMMIT" : "ROLLBACK");
             t.Byte(0xE3).UShort(11).Byte(type == 7 ? 9 : 10).Byte(0).Byte(8).Bytes(id);
         }
         Send(t.Done(0, 0));
-    }
-
-    void Run(string sql)
-    {
-        using var command = _db.CreateCommand();
-        command.CommandText = sql;
-        command.ExecuteNonQuery();
     }
 
     void Rpc(byte[] body)
@@ -355,7 +348,7 @@ class Column
             case 'm': t.Bytes(0x6A, 17, 38, (byte)_scale); break;
             case 'd': t.Bytes(0x6F, 8); break;
             case 'f': t.Bytes(0x6D, 8); break;
-            default: t.Byte(0xE7).UShort(8000).Bytes(0x09, 0x04, 0xD0, 0x00, 0x34); break;
+            default: t.Byte(0xE7).UShort(8000).Bytes(Session.Collation); break;
         }
         byte[] name = Encoding.Unicode.GetBytes(_name);
         t.Byte(name.Length / 2).Bytes(name);
