@@ -49,6 +49,7 @@ namespace Telmevan.Contacts.Models
             {
                 _transaction.Rollback();
                 _transaction.Dispose();
+                Context.Connection.Close();
             }
         }
 

@@ -40,7 +40,7 @@ namespace Telmevan.Contacts.Models
         public void BeginTransaction()
         {
             _icePosModel.Connection.Open();
-            _transaction = _icePosModel.Connection.BeginTransaction();
+            _transaction = _icePosModel.Transaction = _icePosModel.Connection.BeginTransaction();
         }
 
         public void CommitTransaction()
@@ -50,6 +50,7 @@ namespace Telmevan.Contacts.Models
             {
                 _transaction.Commit();
                 _transaction.Dispose();
+                _icePosModel.Transaction = null;
                 _icePosModel.Connection.Close();
             }
         }
@@ -61,6 +62,8 @@ namespace Telmevan.Contacts.Models
             {
                 _transaction.Rollback();
                 _transaction.Dispose();
+                _icePosModel.Transaction = null;
+                _icePosModel.Connection.Close();
             }
         }
 

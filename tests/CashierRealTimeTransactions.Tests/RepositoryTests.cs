@@ -30,10 +30,32 @@ namespace CashierRealTimeTransactions.Tests
         }
 
         [Fact]
-        public void APosWhoseReceiptIsNotTheLatestOrUnknownGivesNoLines()
+        public void APosWhoseReceiptIsNotTheLatestOfAllGivesItsOwnLatestAndAnUnknownPosNone()
         {
-            Assert.Empty(new EASIRpository().GetTransactionList("002"));
+            IcePosModel line = new EASIRpository().GetTransactionList("002").Single();
+            Assert.Equal("000050", line.TransactionNo);
+            Assert.Equal(new DateTime(2026, 11, 30, 18, 0, 0), line.CreatedDate);
             Assert.Empty(new EASIRpository().GetTransactionList("999"));
+        }
+
+        [Fact]
+        public void IcePosTransactionHoldsTheContextsCommandsAndCanBeginAgainAfterARollback()
+        {
+            const string update = "update POSHEAD set PAYAMT = {0} where RCP_NO = '000050'";
+            const string read = "select PAYAMT from POSHEAD where RCP_NO = '000050'";
+            var repository = new EASIRpository();
+            repository.BeginTransaction();
+            repository.ICEContext.ExecuteCommand(update, 1m);
+            repository.RollbackTransaction();
+            Assert.Equal(30000m, new EASIRpository().ICEContext.ExecuteQuery<decimal>(read).Single());
+
+            repository.BeginTransaction();
+            repository.ICEContext.ExecuteCommand(update, 30001m);
+            repository.CommitTransaction();
+            Assert.Equal(30001m, repository.ICEContext.ExecuteQuery<decimal>(read).Single());
+            repository.BeginTransaction();
+            repository.ICEContext.ExecuteCommand(update, 30000m);
+            repository.CommitTransaction();
         }
 
         [Fact]
@@ -53,8 +75,8 @@ namespace CashierRealTimeTransactions.Tests
         {
             var history = new ContactRepository().GetHistory("M001");
 
-            Assert.Equal(new[] { "Points added", "Card issued" }, history.Select(h => h.Details));
-            Assert.Equal("20/11/2026", history[0].HistoryDate);
+            Assert.Equal(new[] { "Points used", "Points added", "Card issued" }, history.Select(h => h.Details));
+            Assert.Equal("02/12/2026", history[0].HistoryDate);
             Assert.Empty(new ContactRepository().GetHistory("NOBODY"));
         }
 

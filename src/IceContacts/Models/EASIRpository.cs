@@ -59,7 +59,7 @@ namespace Telmevan.QuareDex.Models
 									    else 'Friend;Best Friend'
 								    end as CardType
                                 from (
-	                                select TOP 1 * from (select CreatedDate = convert(datetime,H.TRDATE + ' ' +  H.TRTIME) from POSHEAD H) as T1 
+	                                select TOP 1 * from (select CreatedDate = convert(datetime,H.TRDATE + ' ' +  H.TRTIME) from POSHEAD H where H.POS_NO = {0}) as T1 
 	                                order by T1.CreatedDate desc
                                 ) as T2
                                 inner join

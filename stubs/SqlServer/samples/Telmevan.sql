@@ -9,4 +9,5 @@ insert into ProductPolicies (ID) values (1);
 insert into ProductPolicies (ID) values (2);
 insert into History (MemberID, Details, HistoryDate) values ('M001', N'Card issued', '2026-10-05 08:00:00.000');
 insert into History (MemberID, Details, HistoryDate) values ('M001', N'Points added', '2026-11-20 14:00:00.000');
+insert into History (MemberID, Details, HistoryDate) values ('M001', N'Points used', '2026-12-02 09:00:00.000');
 insert into History (MemberID, Details, HistoryDate) values ('M002', N'Card issued', '2026-09-01 09:00:00.000');

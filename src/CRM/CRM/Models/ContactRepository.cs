@@ -74,7 +74,7 @@ namespace Telmevan.QuareDex.Models
         {
             var queryString = @"select MemberID, Details, CONVERT(varchar(10), HistoryDate, 103) as HistoryDate from dbo.History
                             where MemberID = @memberId
-                            order by HistoryDate desc";
+                            order by History.HistoryDate desc";
             var history = Context.ExecuteStoreQuery<HistoryModel>(queryString,
                 new System.Data.SqlClient.SqlParameter("@memberId", memberID)
                 ).ToList();
