@@ -1,6 +1,6 @@
 namespace Telmevan.QuareDex.Models
 {
-    #region Contexts
+    #region Entities
     
     using System;
     using System.Data.EntityClient;

@@ -31,8 +31,7 @@ namespace Telmevan.QuareDex.Models
                                     where T.BnDate = T1.BnDate and T.TrTime = T1.TrTime
                                     group by  T.PosNo, T1.OrderDate, T.OutletNo, T.BnDate, T.RecTp, T.TrTime";
 
-                var products = Context.ExecuteStoreQuery<PosModel>(cmdQuery, posNo ?? string.Empty).FirstOrDefault();
-                return products;
+                return Context.ExecuteStoreQuery<PosModel>(cmdQuery, posNo ?? string.Empty).FirstOrDefault();
             }
         }
 
@@ -73,8 +72,7 @@ namespace Telmevan.QuareDex.Models
 								                                    order by T.CreatedDate desc";
 
 
-                var products = ICEContext.ExecuteQuery<IcePosModel>(cmdQuery, posNo ?? string.Empty).ToList();
-                return products;
+                return ICEContext.ExecuteQuery<IcePosModel>(cmdQuery, posNo ?? string.Empty).ToList();
             }
         }
     }

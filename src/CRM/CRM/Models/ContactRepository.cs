@@ -16,10 +16,9 @@ namespace Telmevan.QuareDex.Models
 
         public Contact GetContactByMemberID(String memberId)
         {
-            Contact contact = Context
+            return Context
                 .Contacts
                 .FirstOrDefault(o => o.MemberID.ToLower() == memberId.ToLower());
-            return contact;
         }
         public List<ContactModel> GetContacts()
         {
@@ -131,11 +130,9 @@ namespace Telmevan.QuareDex.Models
         public ActionReply UpdateRemoteContact(Contact contact, string serverName)
         {         
             string jsonString = JsonConvert.SerializeObject(contact);
-            string url = "http://" + serverName + "/" + ConfigurationManager.AppSettings["appName"] +
+            string url = "http://" + serverName + "/" + ConfigurationManager.AppSettings[Constants.AppName] +
                     "/Contact/UpdateRemoteContactInfo?memberId=" + contact.MemberID;
-            ActionReply result = Utils.UpdateRemoteData(url, "Sửa thành công!", jsonString, "POST");
-
-            return result;
+            return Utils.UpdateRemoteData(url, Constants.Message.UpdateSuccess, jsonString, Constants.HttpPostMethod);
         }
         public string SavePosHistory(List<IcePosModel> posModelList, Contact contact, int userId, string location)
         {
@@ -168,7 +165,7 @@ namespace Telmevan.QuareDex.Models
                 Context.SaveChanges();
                 ActionReply result = UpdateRemoteContact(contact, Utils.RemoteIPAddress);
                 if (!result.Success)
-                    throw new MemberException("Không cập nhật thông tin thành viên.");
+                    throw new MemberException(Constants.Message.UpdateMemberInfoFail);
                 CommitTransaction();
                 Context.Dispose();
 
