@@ -19,7 +19,8 @@ namespace Telmevan.QuareDex.Filter
 
         private void btnLoad_Click(object sender, EventArgs e)
         {
-            _transactions = new EASIRpository().GetTransactionList(txtPosNo.Text.Trim());
+            using (EASIRpository repository = new EASIRpository())
+                _transactions = repository.GetTransactionList(txtPosNo.Text.Trim());
             gridTransactions.DataSource = _transactions;
             lblMessage.Text = _transactions.Count == 0 ? Constants.Message.NoTransaction : String.Empty;
         }
@@ -51,9 +52,11 @@ namespace Telmevan.QuareDex.Filter
             if (newLines.Count == 0)
                 return Constants.Message.NoTransaction;
 
-            string result = new ContactRepository().SavePosHistory(newLines, contact,
-                Convert.ToInt32(ConfigurationManager.AppSettings["UserId"]),
-                ConfigurationManager.AppSettings[Constants.LocationCode]);
+            string result;
+            using (ContactRepository repository = new ContactRepository())
+                result = repository.SavePosHistory(newLines, contact,
+                    Convert.ToInt32(ConfigurationManager.AppSettings["UserId"]),
+                    ConfigurationManager.AppSettings[Constants.LocationCode]);
             return result == "Success!" ? Constants.Message.SaveSuccess : result;
         }
 
