@@ -72,9 +72,9 @@ namespace Telmevan.Contacts.Models
             if (isDispose)
             {
                 _dataModel.Dispose();
-                _icePosModel.Dispose();
                 if (_transaction != null)
                     _transaction.Dispose();
+                _icePosModel.Dispose();
             }
         }
 
